@@ -59,7 +59,7 @@ namespace WindowsApplication1
 
         private void Button9_Click(object sender, EventArgs e)
         {
-            if (Conversions.ToInteger(Txt_Tal1.Text) < Conversions.ToInteger(Txt_Tal2.Text))
+            if (Conversions.ToDouble(Txt_Tal1.Text) < Conversions.ToDouble(Txt_Tal2.Text))
             {
                 Txt_Svar.Text = "Ja tal 1 är mindre än tal 2";
             }
@@ -71,7 +71,7 @@ namespace WindowsApplication1
 
         private void Button10_Click(object sender, EventArgs e)
         {
-            if (Conversions.ToInteger(Txt_Tal1.Text) > Conversions.ToDouble(Txt_Tal2.Text))
+            if (Conversions.ToDouble(Txt_Tal1.Text) > Conversions.ToDouble(Txt_Tal2.Text))
             {
                 Txt_Svar.Text = "Ja tal 1 är större än tal 2";
             }
@@ -83,7 +83,7 @@ namespace WindowsApplication1
 
         private void Button11_Click(object sender, EventArgs e)
         {
-            if (Conversions.ToInteger(Txt_Tal1.Text) <= Conversions.ToInteger(Txt_Tal2.Text))
+            if (Conversions.ToDouble(Txt_Tal1.Text) <= Conversions.ToDouble(Txt_Tal2.Text))
             {
                 Txt_Svar.Text = "Ja tal 1 är mindre eller lika med tal 2";
             }
@@ -95,7 +95,7 @@ namespace WindowsApplication1
 
         private void Button12_Click(object sender, EventArgs e)
         {
-            if (Conversions.ToInteger(Txt_Tal1.Text) >= Conversions.ToDouble(Txt_Tal2.Text))
+            if (Conversions.ToDouble(Txt_Tal1.Text) >= Conversions.ToDouble(Txt_Tal2.Text))
             {
                 Txt_Svar.Text = "Ja tal 1 är större eller lika med tal 2";
             }
@@ -107,7 +107,7 @@ namespace WindowsApplication1
 
         private void Button13_Click(object sender, EventArgs e)
         {
-            if (Conversions.ToInteger(Txt_Tal1.Text) != Conversions.ToDouble(Txt_Tal2.Text))
+            if (Conversions.ToDouble(Txt_Tal1.Text) != Conversions.ToDouble(Txt_Tal2.Text))
             {
                 Txt_Svar.Text = "Ja tal 1 är inte lika med tal 2";
             }

@@ -41,14 +41,19 @@ public class Form1Tests
     [InlineData("=", "5", "5,0", "Nej talen är inte lika stora")]
     [InlineData("<", "5", "19", "Ja tal 1 är mindre än tal 2")]
     [InlineData("<", "19", "5", "Nej tal 1 är inte mindre än tal 2")]
+    [InlineData("<", "2,2", "2,4", "Ja tal 1 är mindre än tal 2")]
     [InlineData(">", "19", "5", "Ja tal 1 är större än tal 2")]
     [InlineData(">", "5", "5", "Nej tal 1 är inte större än tal 2")]
+    [InlineData(">", "2,4", "2,2", "Ja tal 1 är större än tal 2")]
     [InlineData("<=", "5", "5", "Ja tal 1 är mindre eller lika med tal 2")]
     [InlineData("<=", "19", "5", "Nej tal 1 är inte mindre eller lika med tal 2")]
+    [InlineData("<=", "2,4", "2,2", "Nej tal 1 är inte mindre eller lika med tal 2")]
     [InlineData(">=", "5", "5", "Ja tal 1 är större eller lika med tal 2")]
     [InlineData(">=", "5", "19", "Nej tal 1 är inte större eller lika med tal 2")]
+    [InlineData(">=", "2,4", "2,4", "Ja tal 1 är större eller lika med tal 2")]
     [InlineData("<>", "19", "5", "Ja tal 1 är inte lika med tal 2")]
     [InlineData("<>", "5", "5", "Nej tal 1 är lika med tal 2")]
+    [InlineData("<>", "2,5", "2,5", "Nej tal 1 är lika med tal 2")]
     public void OperatorButtonShowsItsAnswerInSvar(string op, string tal1, string tal2, string svar)
     {
         using (var form = Shown())
