@@ -22,7 +22,7 @@ namespace WindowsApplication1
         [DebuggerNonUserCode()]
         protected override void Dispose(bool disposing)
         {
-            if (disposing && components is object)
+            if (disposing && components != null)
             {
                 components.Dispose();
             }

@@ -47,7 +47,7 @@ namespace WindowsApplication1
 
         private void Button8_Click(object sender, EventArgs e)
         {
-            if ((Txt_Tal1.Text ?? "") == (Txt_Tal2.Text ?? ""))
+            if (Txt_Tal1.Text == Txt_Tal2.Text)
             {
                 Txt_Svar.Text = "Ja talen är lika stora";
             }
